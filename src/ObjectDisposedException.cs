@@ -8,7 +8,7 @@ namespace OBSADEX.Exception
 	public class ObjectDisposedException : System.ObjectDisposedException 
 	{
 		///	<param name="msg">Details</param>
-		public ObjectDisposedException(string msg): base(msg)
+		public ObjectDisposedException(string msg): base(null, msg)
 		{
 		}
 		///	<param name="msg">Details</param>

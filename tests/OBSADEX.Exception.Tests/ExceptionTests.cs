@@ -61,6 +61,9 @@ namespace OBSADEX.Exception.Tests
 			var e = Catch<System.ObjectDisposedException>(new ObjectDisposedException("Closed", "device"));
 			Assert.Equal("device", e.ObjectName);
 			Assert.StartsWith("Closed", e.Message);
+			e = Catch<System.ObjectDisposedException>(new ObjectDisposedException("Closed"));
+			Assert.Equal("", e.ObjectName);
+			Assert.Equal("Closed", e.Message);
 		}
 
 		[Fact]
